@@ -15,10 +15,10 @@ namespace MediaKeyBinderV3
         private const string UNBOUND_TEXT = "--";
 
         [DllImport("user32.dll")]
-        private static extern bool RegisterHotKey(IntPtr hWnd, int id, int modifiers, int vlc);
+        internal static extern bool RegisterHotKey(IntPtr hWnd, int id, int modifiers, int vlc);
 
         [DllImport("user32.dll")]
-        private static extern bool UnregisterHotKey(IntPtr hWnd, int id);
+        internal static extern bool UnregisterHotKey(IntPtr hWnd, int id);
 
         /// <summary>
         /// These are the Win32 hotkey modifier flags and can be combined with OR. For example,
