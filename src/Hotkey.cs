@@ -88,12 +88,12 @@ namespace MediaKeyBinderV3
         /// </summary>
         public bool GetCanRegister(Control window)
         {
-            if (registeredWindow != null || MKBV3.RegisterHotKey(window.Handle, id, Modifiers, (int)keyCode) == false)
+            if (Register(window) == false)
             {
                 return false;
             }
 
-            MKBV3.UnregisterHotKey(window.Handle, id);
+            Unregister();
             return true;
         }
 
@@ -137,7 +137,7 @@ namespace MediaKeyBinderV3
 
         public bool PreFilterMessage(ref Message m)
         {
-            if (m.Msg != MKBV3.WM_HOTKEY || m.WParam.ToInt32() != id || registeredWindow == null)
+            if (m.Msg != MKBV3.WM_HOTKEY || m.WParam.ToInt32() != id)
             {
                 return false;
             }

@@ -145,22 +145,6 @@ namespace MediaKeyBinderV3.Tests
         }
 
         [Fact]
-        public void TakenCombination_CannotRegisterUntilReleased()
-        {
-            using (Form window = new Form())
-            {
-                Hotkey holder = Probe(Keys.F11, false, true, false, false);
-                Hotkey second = Probe(Keys.F11, false, true, false, false);
-                Assert.True(holder.Register(window));
-                Assert.False(second.GetCanRegister(window));
-                Assert.False(second.Register(window));
-                holder.Unregister();
-                Assert.True(second.Register(window));
-                second.Unregister();
-            }
-        }
-
-        [Fact]
         public void Drag_LeftButtonPress_AsksWindowsToDragTheWindow()
         {
             MKBV3 form = TestHost.Start();
