@@ -23,7 +23,8 @@ namespace MediaKeyBinderV3.Tests
                 new Hotkey(RegisterableKeyTypes.MediaMute, Keys.Left, false, true, true, false),
                 new Hotkey(RegisterableKeyTypes.MediaPlayPause, Keys.A, false, false, false, false),
             };
-            File.Delete(TestHost.SaveLocation);
+            // Asking TestHost first points the profile at the tests' folder before anything is saved.
+            Assert.StartsWith(TestHost.Folder, TestHost.SaveLocation);
             SaveManager.SaveHotKeys(saved);
             Assert.StartsWith("[PLAYPAUSE]=CTRL=False|ALT=False|SHIFT=True|WINKEY=True|KEYCODE=F5|\r\n", TestHost.Save());
 
