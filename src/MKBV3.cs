@@ -284,8 +284,10 @@ namespace MediaKeyBinderV3
         {
             // Environment.Exit skips the normal close sequence, so the FormClosing handler is
             // called by hand first to unregister every hotkey. The handler never reads its event
-            // argument, which is why null is passed.
+            // argument, which is why null is passed. The tray icon is disposed by hand as well:
+            // left to its finalizer at exit, it can leave the icon or the process behind.
             OnFormClosing(null);
+            MKBV3_NotifIcon.Dispose();
             Environment.Exit(0);
         }
         

@@ -35,16 +35,19 @@ namespace MediaKeyBinderV3.Tests
             }
         }
 
-        private static bool XdotoolFinds(string arguments)
+        private static int XdotoolCount(string arguments)
         {
             Process search = Process.Start(new ProcessStartInfo("xdotool", "search " + arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            string found = search.StandardOutput.ReadToEnd();
             search.WaitForExit();
-            return search.ExitCode == 0;
+            return found.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
         }
 
         /// <summary>
         /// The program as a user starts it on a fresh profile, with trayer as the system tray at the
-        /// screen's top left: its balloon shows, and the tray menu's Exit ends it.
+        /// screen's top left: its balloon shows, and the tray menu's Exit ends it with exit code 0.
+        /// It runs from its build folder, not xunit's shadow copy, which lacks its libraries; an
+        /// earlier test's balloon may still be up, so only a new one counts.
         /// </summary>
         [Fact]
         public void Start_ShowsBalloon_TrayMenuExitEndsProgram()
@@ -55,18 +58,21 @@ namespace MediaKeyBinderV3.Tests
             Process program = null;
             try
             {
-                Assert.True(TestHost.Pump(() => XdotoolFinds("--classname panel"), 10000));
-                ProcessStartInfo info = new ProcessStartInfo("mono", typeof(MKBV3).Assembly.Location) { UseShellExecute = false };
+                Assert.True(TestHost.Pump(() => XdotoolCount("--classname panel") > 0, 10000));
+                ProcessStartInfo info = new ProcessStartInfo("mono", new Uri(typeof(MKBV3).Assembly.CodeBase).LocalPath) { UseShellExecute = false };
                 info.EnvironmentVariables["HOME"] = home;
                 info.EnvironmentVariables.Remove("XDG_CONFIG_HOME");
+                string balloon = "--name \"Media Key Binder Initialized\"";
+                int balloons = XdotoolCount(balloon);
                 program = Process.Start(info);
-                Assert.True(TestHost.Pump(() => XdotoolFinds("--name \"Media Key Binder Initialized\""), 20000));
+                Assert.True(TestHost.Pump(() => XdotoolCount(balloon) > balloons, 20000));
                 Thread.Sleep(500);
 
                 TestHost.Run("xdotool", "mousemove 13 12 click 3").WaitForExit();
                 Thread.Sleep(500);
                 TestHost.Run("xdotool", "mousemove 60 47 click 1").WaitForExit();
                 Assert.True(program.WaitForExit(10000));
+                Assert.Equal(0, program.ExitCode);
             }
             finally
             {
