@@ -15,6 +15,8 @@ namespace MediaKeyBinderV3
             BOTTOM_RIGHT
         }
 
+        private int fadeoutCalls = 0;
+
         public NotificationForm()
         {
             InitializeComponent();
@@ -51,7 +53,7 @@ namespace MediaKeyBinderV3
             // StartPosition is Manual, so this assignment alone decides placement; TOP_LEFT always
             // gives (0, 0).
             Location = GetDesiredLocation(ScreenLocationTypes.TOP_LEFT);
-            WaitForFadeout();
+            WaitForFadeout(DelayTime);
         }
 
         public void StopActions()
@@ -101,8 +103,13 @@ namespace MediaKeyBinderV3
         public async void WaitForFadeout(int DelayTime = 300)
         {
             StopActions();
+            // Only the latest call restarts the fade; an earlier call still waiting leaves it.
+            int call = ++fadeoutCalls;
             await Task.Delay(DelayTime);
-            fadeTimer.Start();
+            if (call == fadeoutCalls)
+            {
+                fadeTimer.Start();
+            }
         }
 
         private void fadeTimer_Tick(object sender, EventArgs e)

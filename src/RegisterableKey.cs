@@ -71,9 +71,10 @@ namespace MediaKeyBinderV3
                 Hotkey hotkey = HotKeys[i];
                 switch (hotkey.KeyType)
                 {
-                    // None adds no entry text, but the line separator below is still written for
-                    // it.
+                    // None has no token: its line is the bare save string, which LoadHotKeys reads
+                    // back as None.
                     case RegisterableKeyTypes.None:
+                        targetString += hotkey.ToSaveString();
                         break;
                     case RegisterableKeyTypes.MediaPlayPause:
                         targetString += $"{TOKEN_PLAYPAUSE}{hotkey.ToSaveString()}";

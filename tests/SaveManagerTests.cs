@@ -21,6 +21,7 @@ namespace MediaKeyBinderV3.Tests
             {
                 new Hotkey(RegisterableKeyTypes.MediaPlayPause, Keys.F5, true, false, false, true),
                 new Hotkey(RegisterableKeyTypes.MediaMute, Keys.Left, false, true, true, false),
+                new Hotkey(RegisterableKeyTypes.None, Keys.F9, false, false, true, false),
                 new Hotkey(RegisterableKeyTypes.MediaPlayPause, Keys.A, false, false, false, false),
             };
             // Asking TestHost first points the profile at the tests' folder before anything is saved.
