@@ -162,11 +162,11 @@ namespace MediaKeyBinderV3
                 // Every field must be present and followed by '|'. A malformed value makes
                 // bool.Parse or Enum.Parse throw, which aborts the whole load rather than skipping
                 // the line.
-                ctrl = bool.Parse(SaveManager.GetKeyValue(line, "CTRL="));
-                alt = bool.Parse(SaveManager.GetKeyValue(line, "ALT="));
-                shift = bool.Parse(SaveManager.GetKeyValue(line, "SHIFT="));
-                winkey = bool.Parse(SaveManager.GetKeyValue(line, "WINKEY="));
-                keycode = (Keys)Enum.Parse(typeof(Keys), SaveManager.GetKeyValue(line, "KEYCODE="));
+                ctrl = bool.Parse(GetKeyValue(line, "CTRL="));
+                alt = bool.Parse(GetKeyValue(line, "ALT="));
+                shift = bool.Parse(GetKeyValue(line, "SHIFT="));
+                winkey = bool.Parse(GetKeyValue(line, "WINKEY="));
+                keycode = (Keys)Enum.Parse(typeof(Keys), GetKeyValue(line, "KEYCODE="));
 
                 //Bring it together
                 Hotkey hotkey = new Hotkey(keyType, keycode, shift, ctrl, alt, winkey);
@@ -183,7 +183,7 @@ namespace MediaKeyBinderV3
         private static string GetKeyValue(string targetString, string keyName)
         {
             var startIndex = targetString.IndexOf(keyName) + keyName.Length;
-            var endIndex = targetString.IndexOf('|', startIndex) - 0;
+            var endIndex = targetString.IndexOf('|', startIndex);
             return targetString.Substring(startIndex, endIndex - startIndex);
         }
 
