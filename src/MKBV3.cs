@@ -15,7 +15,7 @@ namespace MediaKeyBinderV3
         private const string UNBOUND_TEXT = "--";
 
         [DllImport("user32.dll")]
-        internal static extern bool RegisterHotKey(IntPtr hWnd, int id, int modifiers, int vlc);
+        internal static extern bool RegisterHotKey(IntPtr hWnd, int id, int modifiers, int vk);
 
         [DllImport("user32.dll")]
         internal static extern bool UnregisterHotKey(IntPtr hWnd, int id);
@@ -525,7 +525,7 @@ namespace MediaKeyBinderV3
         {
             if (shouldRunOnStartup == true)
             {
-                MKB_RegistryKey.SetValue(STARTUP_KEY, Application.ExecutablePath.ToString());
+                MKB_RegistryKey.SetValue(STARTUP_KEY, Application.ExecutablePath);
             }
             else
             {
