@@ -726,7 +726,7 @@ namespace MediaKeyBinderV3
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
-            this.Name = STARTUP_KEY;
+            this.Name = "MKBV3";
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
             this.Text = "MediaKeyBinder V3";

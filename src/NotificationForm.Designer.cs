@@ -22,7 +22,7 @@ namespace MediaKeyBinderV3
             base.Dispose(disposing);
         }
 
-        #region Designed generated code
+        #region Windows Form Designer generated code
 
         /// <summary>
         /// Required method for Designer support - do not modify
